@@ -1,4 +1,4 @@
-// The start: plays the engine's part for src/.
+// Plays the engine's part for src/.
 using UnityEngine;
 
 Spawner spawner = new () { _sharkPrefab = [new GameObject (), new GameObject ()], spawnPositions = [new (), new ()] };
